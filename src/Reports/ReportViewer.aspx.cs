@@ -43,8 +43,7 @@ namespace LightSwitchApplication.Reports
                 int SurveyId = Convert.ToInt32(Request.QueryString["SurveyId"]);
 
                 IEnumerable<SurveyResult>results =
-                    serverContext.DataWorkspace.WCF_RIA_ServiceData.GetSurveyResultByID(SurveyId).Execute()
-                    .Select(SurveyResults => SurveyResults);
+                    serverContext.DataWorkspace.WCF_RIA_ServiceData.GetSurveyResultByID(SurveyId).Execute();
                 
                 return results;
             }
