@@ -11,8 +11,8 @@ namespace LightSwitchApplication.Web
         public void ProcessRequest(HttpContext context)
         {
             string authenticated = "false";
-            string un = System.Convert.ToString(context.Request.Params["UserName"]);
-            string pw = System.Convert.ToString(context.Request.Params["Password"]);
+            string un = context.Request.Params["UserName"];
+            string pw = context.Request.Params["Password"];
 
             if (Membership.ValidateUser(un, pw))
             {
